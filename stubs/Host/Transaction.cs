@@ -91,6 +91,7 @@ namespace Ice.Lib.Framework
     {
         private readonly object sender;
         private readonly Dictionary<string, EpiDataView> views = new Dictionary<string, EpiDataView>();
+        private TransactionEvent currentEvent;
 
         public EpiTransaction(object sender)
         {
@@ -102,7 +103,6 @@ namespace Ice.Lib.Framework
         public object Session => (sender as ILaunch)?.Session;
         public string Name => GetType().FullName;
         public Infragistics.Win.UltraWinStatusBar.UltraStatusPanel StatusPanel { get; set; }
-        public TransactionEvent CurrentEvent { get; private set; }
 
         internal EpiDataView View(string name) => views.TryGetValue(name, out EpiDataView view) ? view : null;
 
@@ -128,7 +128,7 @@ namespace Ice.Lib.Framework
 
         public void SetCurrentEvent(TransactionEvent transactionEvent)
         {
-            CurrentEvent = transactionEvent;
+            currentEvent = transactionEvent;
         }
 
         public void GetNewRecord(string viewName)
