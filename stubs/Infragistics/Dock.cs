@@ -26,20 +26,12 @@ namespace Infragistics.Win.UltraWinDock
         public Rectangle OriginalControlBounds { get; set; }
     }
 
-    public class DockablePanesCollection : List<DockablePaneBase>
-    {
-    }
-
     public class DockAreaPane : DockablePaneBase
     {
         public DockAreaPane(DockedLocation location, Guid id) { }
         public ChildPaneStyle ChildPaneStyle { get; set; }
-        public DockablePanesCollection Panes { get; } = new DockablePanesCollection();
+        public List<DockablePaneBase> Panes { get; } = new List<DockablePaneBase>();
         public Size UnfilledSize { get; set; }
-    }
-
-    public class DockAreasCollection : List<DockAreaPane>
-    {
     }
 
     public class GroupSettings
@@ -62,7 +54,7 @@ namespace Infragistics.Win.UltraWinDock
 
         public GroupSettings DefaultGroupSettings { get; } = new GroupSettings();
         public PaneSettings DefaultPaneSettings { get; } = new PaneSettings();
-        public DockAreasCollection DockAreas { get; } = new DockAreasCollection();
+        public List<DockAreaPane> DockAreas { get; } = new List<DockAreaPane>();
         public DockAreaLayoutStyle LayoutStyle { get; set; }
         public bool UseDefaultContextMenus { get; set; }
         public Control HostControl { get; set; }
