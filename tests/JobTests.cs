@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Erp.Adapters;
@@ -79,6 +80,13 @@ namespace Tests
                 Assert.Equal("Generate done.", screen.Find<StatusStrip>("baseStatusBar").Items[0].Text);
                 Assert.Equal("", screen.Errors.ToString());
             }
+            using (Screen screen = new Screen().Open(Declaration(8, "C-2")))
+            {
+                // The host's call for a button bound to ProcParam.Submit.
+                screen.Trans.GetType().GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen.Trans, new object[] { "ProcParam.Submit" });
+                Assert.True((bool)Row(screen, "NLVATDeclaration", "DeclarationUID", "8").Element("Submitted"));
+                Assert.Equal("Submit done.", screen.Find<StatusStrip>("baseStatusBar").Items[0].Text);
+            }
         }
 
         [Fact]
@@ -134,6 +142,12 @@ namespace Tests
                 Assert.Equal("FROM-AGENT", screen.Find<TextBox>("txtTaxReportID").Text);
                 Assert.Equal(3, screen.Find<EpiUltraCombo>("cboSchedule").Value);
                 Assert.True(screen.Find<CheckBox>("chkRecurring").Checked);
+
+                // Loaded with no parameter row yet, the agent's parameters are taken as they are.
+                NLVATDeclarationSubmitAdapter adapter = new NLVATDeclarationSubmitAdapter(screen.Trans);
+                adapter.BOConnect();
+                adapter.GetParamsFromAgent("AgentB", 3, 1);
+                Assert.Equal("FROM-AGENT", adapter.ProcData.NLVATDeclarationSubmitParam.Rows[0]["TaxReportID"]);
             }
             using (Screen unknown = new Screen().Open(new ReportArgs { agentID = "AgentB", angetSchedNum = 3, agentTaskNum = 5 }))
                 Assert.Contains("Agent task AgentB/3/5 does not exist.", unknown.Errors.ToString());

@@ -100,9 +100,9 @@ namespace Erp.Adapters
 			try
 			{
 				Erp.Proc.NLVATDeclarationSubmitDataSet returnData = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-				// The returned data replaces the current parameters only when a parameter row is
-				// already loaded; otherwise the agent data is discarded.
-				if(procData.NLVATDeclarationSubmitParam.Count > 0)
+				// The returned data replaces the current parameters only when it holds a parameter
+				// row; otherwise the current parameters are kept.
+				if(returnData.NLVATDeclarationSubmitParam.Count > 0)
 				{
 					procData.Clear();
 					procData.Merge(returnData,false,MissingSchemaAction.Ignore);

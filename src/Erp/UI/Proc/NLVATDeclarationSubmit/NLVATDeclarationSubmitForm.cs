@@ -703,8 +703,9 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
 			{
                 this.trans.Delete();
             }
-			catch
+			catch (System.Exception exception)
 			{
+				Ice.Lib.ExceptionBox.Show(exception);
 			}
 		}
 
@@ -725,8 +726,9 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
 			{
                 this.trans.GetNewParameters();
 			}
-			catch
+			catch (System.Exception exception)
 			{
+				Ice.Lib.ExceptionBox.Show(exception);
 			}
 		}
         #endregion

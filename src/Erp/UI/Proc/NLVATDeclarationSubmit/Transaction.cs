@@ -52,7 +52,7 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
             {
                 // Only the Submit button is handled. It runs the process directly, and any other
                 // binding is ignored.
-                case "ReportParam.Submit":
+                case "ProcParam.Submit":
                     RunDirect("Submit");
                     break;
             }
