@@ -168,8 +168,8 @@ namespace Ice.Lib.Framework
 
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract void adapterRunDirect();
-        protected abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected abstract void adapterClearDataSets();
         protected abstract bool adapterGetNewParameters();
         protected abstract void adapterGetParamTaskDef();
@@ -199,9 +199,9 @@ namespace Ice.Lib.Framework
             StatusPanel.Text = "Submitted to agent " + agentID + ".";
         }
 
-        public void GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public void GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            adapterGetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            adapterGetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             NotifyAll(NotifyType.Initialize, ReportParmsView);
         }
 

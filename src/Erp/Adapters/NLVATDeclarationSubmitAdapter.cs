@@ -95,11 +95,11 @@ namespace Erp.Adapters
 
 			return true;
 		}
-		public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{	
 			try
 			{
-				Erp.Proc.NLVATDeclarationSubmitDataSet returnData = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+				Erp.Proc.NLVATDeclarationSubmitDataSet returnData = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 				// The returned data replaces the current parameters only when it holds a parameter
 				// row; otherwise the current parameters are kept.
 				if(returnData.NLVATDeclarationSubmitParam.Count > 0)
@@ -142,12 +142,12 @@ namespace Erp.Adapters
 
 			return true;
 		}
-		public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{
 			try
 			{
 				// The process name passed here must match the one used when saving the task.
-				procBO.SubmitToAgent(procData, agentID, angetSchedNum, agentTaskNum, "Erp.UIProc.NLVATDeclarationSubmit");
+				procBO.SubmitToAgent(procData, agentID, agentSchedNum, agentTaskNum, "Erp.UIProc.NLVATDeclarationSubmit");
 			}
 			catch
 			{
