@@ -49,8 +49,6 @@ namespace Erp.Adapters
 			if (isConnected)
 				return true;
 			
-			bool result = true; 
-          
 			try
 			{
 				// The sender must implement ILaunch and carry a session, since the service proxy
@@ -70,11 +68,10 @@ namespace Erp.Adapters
 			catch
 			{
 				// Failure is rethrown to the caller rather than reported through the return value.
-				result = false;
 				throw;
 			}
 			
-			return result; 
+			return true; 
 		}
 		/// <summary>
 		/// All service calls below require a successful BOConnect first.
@@ -117,17 +114,14 @@ namespace Erp.Adapters
 		}
 		public string GetTokenList(string tokenDataType)
 		{
-			string returnValue=""; 
 			try
 			{
-				returnValue = procBO.GetTokenList(tokenDataType);
+				return procBO.GetTokenList(tokenDataType);
 			}
 			catch
 			{
 				throw;
 			}
-
-			return returnValue; 
 		}
 		public bool RunDirect()
 		{

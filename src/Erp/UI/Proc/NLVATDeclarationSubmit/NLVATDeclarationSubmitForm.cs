@@ -653,13 +653,12 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
             // The grid's own insert is cancelled and the transaction adds the record instead. An
             // empty binding adds nothing.
             e.Cancel = true;
-            string bindingName = "";
 
             // KeepRows is set before GetNewRecord, so the event is in place when the record is
             // added.
             trans.SetCurrentEvent(Ice.Lib.Framework.TransactionEvent.KeepRows);
 
-            bindingName = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
+            string bindingName = ((Ice.Lib.Framework.EpiUltraGrid)sender).EpiBinding;
             if (bindingName.Length > 0)
                 trans.GetNewRecord(bindingName);
 

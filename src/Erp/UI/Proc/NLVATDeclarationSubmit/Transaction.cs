@@ -20,13 +20,13 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
             PreTransactionLoad(this);
 
             // Load the data view
-            loadEpiDataView(ReportParmsView, "ProcParam", (System.Data.DataTable)adapter.ProcData.NLVATDeclarationSubmitParam, false);
+            loadEpiDataView(ReportParmsView, "ProcParam", adapter.ProcData.NLVATDeclarationSubmitParam, false);
 
             // Add logic to the BO connections...
             adapter.BOConnect();
 
-            ((System.Data.DataTable)adapter.ProcData.NLVATDeclarationSubmitParam).ColumnChanging += new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanging);
-            ((System.Data.DataTable)adapter.ProcData.NLVATDeclarationSubmitParam).ColumnChanged += new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanged);
+            adapter.ProcData.NLVATDeclarationSubmitParam.ColumnChanging += new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanging);
+            adapter.ProcData.NLVATDeclarationSubmitParam.ColumnChanged += new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanged);
 
             // Grab new parameters - fresh each time transaction is used
             GetNewParameters();
@@ -126,8 +126,8 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
             {
                 try
                 {
-                    ((System.Data.DataTable)adapter.ProcData.NLVATDeclarationSubmitParam).ColumnChanging -= new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanging);
-                    ((System.Data.DataTable)adapter.ProcData.NLVATDeclarationSubmitParam).ColumnChanged -= new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanged);
+                    adapter.ProcData.NLVATDeclarationSubmitParam.ColumnChanging -= new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanging);
+                    adapter.ProcData.NLVATDeclarationSubmitParam.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(ProcParam_ColumnChanged);
                 }
                 catch
                 {
@@ -155,23 +155,18 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
 
         protected override bool adapterGetNewParameters()
         {
-            bool bOK = true;
-            bOK = adapter.GetNewParameters();
-
-            return bOK;
+            return adapter.GetNewParameters();
         }
 
         private void ProcParam_ColumnChanging(object sender, System.Data.DataColumnChangeEventArgs e)
         {
-            var colName = e.Column.ColumnName;
-            switch (colName)
+            switch (e.Column.ColumnName)
             {
                 case "DeclarationUID":
                 {
                     // Throwing from ColumnChanging rejects the proposed value, so DeclarationUID
                     // keeps its old value whenever the adapter refuses the change.
-                    bool ok = adapter.OnChangeDeclarationUID(System.Convert.ToInt32(e.ProposedValue));
-                    if (!ok)
+                    if (!adapter.OnChangeDeclarationUID(System.Convert.ToInt32(e.ProposedValue)))
                     {
                         throw new Ice.Lib.Framework.UIException();
                     }
@@ -187,8 +182,7 @@ namespace Erp.UI.Proc.NLVATDeclarationSubmit
             // The row edit is ended first so the proposed value is committed before this handler
             // writes RecurringTask on the same row.
             ea.Row.EndEdit();
-            string column = ea.Column.ColumnName;
-            switch(column)
+            switch(ea.Column.ColumnName)
             {
                 case "AgentSchedNum":
                     // A schedule of 0 clears RecurringTask, matching the row rule that disables
