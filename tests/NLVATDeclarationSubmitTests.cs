@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>One test a job of the screen, each started as the host starts it, then the error paths the jobs rest on.</summary>
-    public class JobTests
+    /// <summary>A test for each thing the screen does, started as the host starts it, then the error paths that these rest on.</summary>
+    public class NLVATDeclarationSubmitTests
     {
         private static LaunchFormOptions Declaration(int uid, string code) =>
             new LaunchFormOptions { ValueIn = new Hashtable { ["DeclarationUID"] = uid, ["DeclarationCode"] = code } };
