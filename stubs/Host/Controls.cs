@@ -33,8 +33,6 @@ namespace Ice.Lib.Framework
 
     public class EpiUltraCombo : Infragistics.Win.UltraWinGrid.UltraCombo, IEpiBound
     {
-        private string[] columnFilter;
-
         public string DBColumn { get; set; }
         public string EpiBinding { get; set; }
         public string EpiGuid { get; set; }
@@ -42,10 +40,10 @@ namespace Ice.Lib.Framework
         public bool RetrieveOnActivate { get; set; }
         string IEpiBound.BoundProperty => "Value";
 
-        /// <summary>The columns a typed key is looked up in; the list's own lookup is by display text.</summary>
+        /// <summary>The columns a typed key is looked up in. The list looks a key up in its display
+        /// text, and the form filters on its display member, so nothing more is kept.</summary>
         public void SetColumnFilter(string[] columns)
         {
-            columnFilter = columns;
         }
     }
 

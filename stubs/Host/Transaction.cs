@@ -91,7 +91,6 @@ namespace Ice.Lib.Framework
     {
         private readonly object sender;
         private readonly Dictionary<string, EpiDataView> views = new Dictionary<string, EpiDataView>();
-        private TransactionEvent currentEvent;
 
         public EpiTransaction(object sender)
         {
@@ -126,9 +125,9 @@ namespace Ice.Lib.Framework
             view.Notify(new EpiNotifyArgs(this, view.Row, view.Column));
         }
 
+        /// <summary>The host's form cache acts on the event; the stand-in has no cache.</summary>
         public void SetCurrentEvent(TransactionEvent transactionEvent)
         {
-            currentEvent = transactionEvent;
         }
 
         public void GetNewRecord(string viewName)
